@@ -1,8 +1,3 @@
-using CPS_NoneDisplay.Data;
-using System.Windows.Forms;
-using System.Net.Sockets;
-
-
 namespace CPS_NoneDisplay
 {
     /// <summary>

@@ -1,8 +1,3 @@
-using System.IO.Ports;
-using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Xml.XPath;
-
 namespace CPS_NoneDisplay.Data
 {
     /// <summary>
