@@ -76,11 +76,11 @@ namespace CPS_NoneDisplay.Data
         STATE_WRITE2,
         STATE_WRITE3,
         STATE_WRITE4,
-		STATE_CHECK1,
+        STATE_CHECK1,
         STATE_CHECK2,
         STATE_CHECK3,
         STATE_CHECK4
-   }
+    }
 
     internal enum SUBAUDIO_TYPE
     {
